@@ -37,7 +37,7 @@ public class SpriteScale : MonoBehaviour {
 	{
 		// orthographicSize is half the visible height, so size 5 at aspect 2 covers 10 by 20 world
 		// units.
-		float WorldScreenHeight = (float)(theCamera.orthographicSize * 2.0);
+		float WorldScreenHeight = theCamera.orthographicSize * 2;
 		float WorldScreenWidth = theCamera.aspect * theCamera.orthographicSize* 2;
 		Vector3 theScale = theSprite.transform.localScale;
 		theScale.y *= WorldScreenHeight / (CamScaleFactor.y);
