@@ -19,7 +19,7 @@ public class ChartBoostHAndler : MonoBehaviour {
 		if(bDisplayAd) {
 			if(bAddAlreadyLoaded)
 			{
-				ChartboostSDK.Chartboost.showInterstitial(CBLocation.Default);
+				Chartboost.showInterstitial(CBLocation.Default);
 				bDisplayAd = false;
 				bAddAlreadyLoaded = false;
 
