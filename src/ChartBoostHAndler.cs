@@ -5,23 +5,23 @@ public class ChartBoostHAndler : MonoBehaviour {
 
 	private bool bDisplayAd;
 	private bool bLoadAd;
-	private bool bAddAlreadyLoaded;
+	private bool bAdAlreadyLoaded;
 
 	// Use this for initialization
 	void Start () {
 		bDisplayAd = false;
 		bLoadAd = true;
-		bAddAlreadyLoaded = false;
+		bAdAlreadyLoaded = false;
 	}
 	
 	// Update is called once per frame
 	void Update () {
 		if(bDisplayAd) {
-			if(bAddAlreadyLoaded)
+			if(bAdAlreadyLoaded)
 			{
 				Chartboost.showInterstitial(CBLocation.Default);
 				bDisplayAd = false;
-				bAddAlreadyLoaded = false;
+				bAdAlreadyLoaded = false;
 
 				// Caching below runs this same frame, requesting the next ad right after this one
 				// shows.
@@ -38,7 +38,7 @@ public class ChartBoostHAndler : MonoBehaviour {
 		{
 			Chartboost.cacheInterstitial(CBLocation.Default);
 			bLoadAd = false;
-			bAddAlreadyLoaded = true;
+			bAdAlreadyLoaded = true;
 		}
 	}
 
@@ -54,6 +54,6 @@ public class ChartBoostHAndler : MonoBehaviour {
 
 	private bool bIsAdLoaded()
 	{
-		return bAddAlreadyLoaded;
+		return bAdAlreadyLoaded;
 	}
 }
